@@ -1104,5 +1104,20 @@ namespace PICTUREVIEWERLib {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::PICTUREVIEWERLib._DPictureViewerEvents_ClickEventHandler Click;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::PICTUREVIEWERLib._DPictureViewerEvents_DblClickEventHandler DblClick;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::PICTUREVIEWERLib._DPictureViewerEvents_MouseDownEventHandler MouseDown;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::PICTUREVIEWERLib._DPictureViewerEvents_MouseMoveEventHandler MouseMove;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::PICTUREVIEWERLib._DPictureViewerEvents_MouseUpEventHandler MouseUp;
     }
 }
