@@ -24,10 +24,15 @@ namespace PICTUREVIEWERLib.Stubs
             {
                 throw new COMException("No connection point for " + riid, CONNECT_E_NOCONNECTION);
             }
-            IntPtr unknown = Marshal.GetIUnknownForObject(this.m_EventsPoint);
+            ppCP = (UCOMIConnectionPoint)Wrap(this.m_EventsPoint, typeof(ConnectionPointObject));
+        }
+
+        private static object Wrap(object target, Type type)
+        {
+            IntPtr unknown = Marshal.GetIUnknownForObject(target);
             try
             {
-                ppCP = (UCOMIConnectionPoint)Marshal.GetTypedObjectForIUnknown(unknown, typeof(ConnectionPointObject));
+                return Marshal.GetTypedObjectForIUnknown(unknown, type);
             }
             finally
             {
