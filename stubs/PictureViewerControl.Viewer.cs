@@ -269,13 +269,23 @@ namespace PICTUREVIEWERLib.Stubs
 
         public void LoadImageFromUrl(string Url) => this.LoadFrameFromUrl(Url, 0);
 
-        public void LoadFrameFromUrl(string Url, int Page) => this.Load(() => new WebClient().DownloadData(Url), Page);
+        public void LoadFrameFromUrl(string Url, int Page) => this.Load(() =>
+        {
+            using (WebClient client = new WebClient())
+            {
+                return client.DownloadData(Url);
+            }
+        }, Page);
 
         public void NewImage(short Width, short Height, short Dpi, uint BackColor) => Guard(() =>
         {
             Bitmap image = new Bitmap(Width, Height, PixelFormat.Format24bppRgb);
             image.SetResolution(Dpi, Dpi);
-            this.Show(Redrawn(image, Width, Height, PixelFormat.Format24bppRgb, graphics => graphics.Clear(ColorTranslator.FromOle((int)BackColor))), null, 0, 1, new PropertyItem[0]);
+            using (Graphics graphics = Graphics.FromImage(image))
+            {
+                graphics.Clear(ColorTranslator.FromOle((int)BackColor));
+            }
+            this.Show(image, null, 0, 1, new PropertyItem[0]);
         });
 
         public void ClearImage() => this.Show(null, null, 0, 0, new PropertyItem[0]);
