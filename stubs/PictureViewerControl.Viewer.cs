@@ -147,9 +147,14 @@ namespace PICTUREVIEWERLib.Stubs
             }
         }
 
+        private static bool Saved(Bitmap image, string path, ImageFormat format)
+        {
+            return image != null && format != null && Guard(() => { image.Save(path, format); return true; }, false);
+        }
+
         private static bool Export(string source, string destination, ImageFormat format, int page)
         {
-            return format != null && Guard(() => { Copy(Decode(source, page)).Save(destination, format); return true; }, false);
+            return Guard(() => Saved(Copy(Decode(source, page)), destination, format), false);
         }
 
         private void Show(Bitmap image, byte[] data, int page, int count, PropertyItem[] properties)
@@ -209,12 +214,6 @@ namespace PICTUREVIEWERLib.Stubs
                     graphics.DrawString(text, font, Brushes.Black, x, y);
                 }
             }));
-        }
-
-        private bool Save(string path, ImageFormat format)
-        {
-            Bitmap image = this.m_Image;
-            return image != null && Guard(() => { image.Save(path, format); return true; }, false);
         }
 
         private int Pixel(int x, int y, Func<Color, int> part)
@@ -306,15 +305,15 @@ namespace PICTUREVIEWERLib.Stubs
 
         public short GetBpp() => (short)(this.m_Image == null ? 0 : Image.GetPixelFormatSize(this.m_Image.PixelFormat));
 
-        public bool SaveAsBmp(string FilePath) => this.Save(FilePath, ImageFormat.Bmp);
+        public bool SaveAsBmp(string FilePath) => Saved(this.m_Image, FilePath, ImageFormat.Bmp);
 
-        public bool SaveAsGif(string FilePath) => this.Save(FilePath, ImageFormat.Gif);
+        public bool SaveAsGif(string FilePath) => Saved(this.m_Image, FilePath, ImageFormat.Gif);
 
-        public bool SaveAsJpg(string FilePath) => this.Save(FilePath, ImageFormat.Jpeg);
+        public bool SaveAsJpg(string FilePath) => Saved(this.m_Image, FilePath, ImageFormat.Jpeg);
 
-        public bool SaveAsPng(string FilePath) => this.Save(FilePath, ImageFormat.Png);
+        public bool SaveAsPng(string FilePath) => Saved(this.m_Image, FilePath, ImageFormat.Png);
 
-        public bool SaveAsTif(string FilePath) => this.Save(FilePath, ImageFormat.Tiff);
+        public bool SaveAsTif(string FilePath) => Saved(this.m_Image, FilePath, ImageFormat.Tiff);
 
         public bool SaveAsEmf(string FilePath) => false;
 
