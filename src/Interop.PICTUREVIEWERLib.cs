@@ -91,7 +91,7 @@ namespace PICTUREVIEWERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int key = this.m_aEventSinkHelpers.Count;
+                int key = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < key; i++)
                 {
                     global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper = 
@@ -157,7 +157,7 @@ namespace PICTUREVIEWERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int key = this.m_aEventSinkHelpers.Count;
+                int key = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < key; i++)
                 {
                     global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper
@@ -215,7 +215,7 @@ namespace PICTUREVIEWERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int key = this.m_aEventSinkHelpers.Count;
+                int key = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < key; i++)
                 {
                     global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper
@@ -273,7 +273,7 @@ namespace PICTUREVIEWERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int key = this.m_aEventSinkHelpers.Count;
+                int key = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < key; i++)
                 {
                     global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper
@@ -331,7 +331,7 @@ namespace PICTUREVIEWERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int key = this.m_aEventSinkHelpers.Count;
+                int key = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < key; i++)
                 {
                     global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper

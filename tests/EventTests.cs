@@ -103,6 +103,11 @@ namespace PICTUREVIEWERLib.Tests
         public void RemovingOneHandlerLeavesTheOthersAndRemovingAnUnknownOneChangesNothing()
         {
             _DPictureViewerEvents_Event events = this.Events();
+            events.Click -= this.OnClick;
+            events.DblClick -= this.OnDblClick;
+            events.MouseDown -= this.OnMouseDown;
+            events.MouseMove -= this.OnMouseMove;
+            events.MouseUp -= this.OnMouseUp;
             events.Click += this.OnClick;
             events.MouseUp += this.OnMouseUp;
             events.MouseMove += this.OnMouseMove;
