@@ -39,8 +39,6 @@ namespace PICTUREVIEWERLib
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.UCOMIConnectionPoint pcpLocal = null;
-            
             // These 16 bytes form the GUID given to FindConnectionPoint. Any change makes the
             // lookup ask the container for a different connection point.
             System.Guid g = new System.Guid(new byte[] 
@@ -48,8 +46,7 @@ namespace PICTUREVIEWERLib
                 0x65, 0x00, 0x30, 0xc1, 0xe7, 0xdb, 0x24, 0x48, 0x8b, 0xb3, 0x91, 0xde, 0x6d, 0xa2, 0x13, 0x32 
             });
             
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pcpLocal);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)pcpLocal;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
             // The list is created together with the connection point. The two are non-null
             // together and set back to null together in the remove methods.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -70,13 +67,10 @@ namespace PICTUREVIEWERLib
                 // same handler is added more than once.
                 global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper = 
                     new global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper();
-                int cookie = 0;
-                
-                // Advise must succeed before the cookie is stored and the helper is listed. If it
-                // throws, nothing is added and the finally still releases the lock. remove_MouseUp
-                // later needs that cookie for Unadvise.
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                // Advise must succeed before the helper is listed. If it throws, nothing is added
+                // and the finally still releases the lock. remove_MouseUp later needs the cookie
+                // that Advise stores in the helper for Unadvise.
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseUpDelegate = eh;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -91,8 +85,8 @@ namespace PICTUREVIEWERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int key = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
-                for (int i = 0; i < key; i++)
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < count; i++)
                 {
                     global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper = 
                         (global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -103,15 +97,15 @@ namespace PICTUREVIEWERLib
                         && (helper.m_MouseUpDelegate.Equals(eh)))
                     {
                         // Only the first matching helper is removed per call, and the loop breaks
-                        // right after. RemoveAt shifts the list while key stays at the old count,
+                        // right after. RemoveAt shifts the list while count stays at the old value,
                         // so going on would index past the end. A handler added twice needs two
                         // removes.
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        // key holds the count from before RemoveAt, so key <= 1 means the helper
+                        // count is the number from before RemoveAt, so count <= 1 means the helper
                         // just removed was the last one. The connection point is then released and
                         // both fields are set to null, which makes the next add call Init again.
-                        if (key <= 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -138,11 +132,8 @@ namespace PICTUREVIEWERLib
 
                 global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper 
                     = new global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper();
-                int cookie = 0;
-                
                 // As in add_MouseUp, the helper is listed only after Advise returns a cookie.
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseMoveDelegate = eh;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -157,8 +148,8 @@ namespace PICTUREVIEWERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int key = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
-                for (int i = 0; i < key; i++)
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < count; i++)
                 {
                     global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper
                         = (global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -167,9 +158,9 @@ namespace PICTUREVIEWERLib
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        // Same last-listener rule as remove_MouseUp: key is the count from before
+                        // Same last-listener rule as remove_MouseUp: count is the number from before
                         // removal.
-                        if (key <= 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -196,11 +187,8 @@ namespace PICTUREVIEWERLib
 
                 global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper
                     = new global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper();
-                int cookie = 0;
-                
                 // As in add_MouseUp, the helper is listed only after Advise returns a cookie.
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseDownDelegate = eh;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -215,8 +203,8 @@ namespace PICTUREVIEWERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int key = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
-                for (int i = 0; i < key; i++)
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < count; i++)
                 {
                     global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper
                         = (global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -225,9 +213,9 @@ namespace PICTUREVIEWERLib
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        // Same last-listener rule as remove_MouseUp: key is the count from before
+                        // Same last-listener rule as remove_MouseUp: count is the number from before
                         // removal.
-                        if (key <= 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -254,11 +242,8 @@ namespace PICTUREVIEWERLib
 
                 global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper
                     = new global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper();
-                int cookie = 0;
-                
                 // As in add_MouseUp, the helper is listed only after Advise returns a cookie.
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DblClickDelegate = eh;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -273,8 +258,8 @@ namespace PICTUREVIEWERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int key = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
-                for (int i = 0; i < key; i++)
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < count; i++)
                 {
                     global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper
                         = (global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -283,9 +268,9 @@ namespace PICTUREVIEWERLib
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        // Same last-listener rule as remove_MouseUp: key is the count from before
+                        // Same last-listener rule as remove_MouseUp: count is the number from before
                         // removal.
-                        if (key <= 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -312,11 +297,8 @@ namespace PICTUREVIEWERLib
 
                 global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper
                     = new global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper();
-                int cookie = 0;
-                
                 // As in add_MouseUp, the helper is listed only after Advise returns a cookie.
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ClickDelegate = eh;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -331,8 +313,8 @@ namespace PICTUREVIEWERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int key = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
-                for (int i = 0; i < key; i++)
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < count; i++)
                 {
                     global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper helper
                         = (global::PICTUREVIEWERLib._DPictureViewerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -341,9 +323,9 @@ namespace PICTUREVIEWERLib
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        // Same last-listener rule as remove_MouseUp: key is the count from before
+                        // Same last-listener rule as remove_MouseUp: count is the number from before
                         // removal.
-                        if (key <= 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
