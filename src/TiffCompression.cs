@@ -1,4 +1,3 @@
-using PICTUREVIEWERLib;
 using System.Runtime.InteropServices;
 
 namespace PICTUREVIEWERLib
